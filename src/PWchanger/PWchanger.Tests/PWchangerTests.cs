@@ -70,10 +70,10 @@ namespace PWchanger.Tests
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     Control[] controls = dialog.Controls.Cast<Control>().ToArray();
-                    var text = dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                    if (text != null)
+                    var messageField = dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    if (messageField != null)
                     {
-                        message = (string)text.GetValue(dialog);
+                        message = (string)messageField.GetValue(dialog);
                     }
                     else
                     {
