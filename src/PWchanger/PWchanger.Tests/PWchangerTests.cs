@@ -97,6 +97,13 @@ namespace PWchanger.Tests
             Press("tabKeyNoGenerate", "btnChangePW");
         }
 
+        string WriteHashFile()
+        {
+            string hashFile = Path.Combine(dir, "h.key");
+            File.WriteAllText(hashFile, KeyHash);
+            return hashFile;
+        }
+
         void AssertScrambled(string file)
         {
             string saved = File.ReadAllText(file);
@@ -127,8 +134,7 @@ namespace PWchanger.Tests
         [Fact]
         public void RunMakesTheKeyNoFromAHashFileAndRejectsAMissingOne()
         {
-            string hashFile = Path.Combine(dir, "h.key");
-            File.WriteAllText(hashFile, KeyHash);
+            string hashFile = WriteHashFile();
             Set("tbxHashFileName", hashFile);
             Set("tbxPassWord", "Hello123");
             Press("tabKeyNoGenerate", "btnChangePW");
@@ -151,8 +157,7 @@ namespace PWchanger.Tests
         [Fact]
         public void HashLoadPutsTheChosenFileInItsTab()
         {
-            string hashFile = Path.Combine(dir, "h.key");
-            File.WriteAllText(hashFile, KeyHash);
+            string hashFile = WriteHashFile();
             Press("tabKeyNoGenerate", "btnHashLoad1", hashFile);
             Assert.Equal(hashFile, Text("tbxHashFileName"));
             Press("tabPassWordGenerate", "btnHashLoad2", hashFile);
@@ -203,8 +208,7 @@ namespace PWchanger.Tests
             Press("tabPassWordGenerate", "btnGeneratePW");
             Assert.Equal("Hello123", Text("tbxPassWord2"));
 
-            string hashFile = Path.Combine(dir, "h.key");
-            File.WriteAllText(hashFile, KeyHash);
+            string hashFile = WriteHashFile();
             Get<RadioButton>("rbtnHashFile2").Checked = true;
             Set("tbxHashFileName2", hashFile);
             Press("tabPassWordGenerate", "btnGeneratePW");
