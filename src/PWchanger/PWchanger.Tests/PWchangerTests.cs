@@ -220,12 +220,19 @@ namespace PWchanger.Tests
         }
 
         [Fact]
-        public void VerifyCopiesTheKeyNoAndKeyAndShowsThePassword()
+        public void VerifyCopiesTheKeyNoAndKeyAndShowsThePasswordOfTheKeyOrItsHashFile()
         {
             RunWithKey();
             Press("tabPassWordGenerate", "btnVerify");
             Assert.Equal(Padded(KeyNo), Boxes(2));
             Assert.Equal("secret", Text("tbxKey2"));
+            Assert.Equal("Hello123", Text("tbxPassWord2"));
+
+            Set("tbxKey1", "");
+            Set("tbxHashFileName", WriteHashFile());
+            Get<RadioButton>("rbtnHashFile1").Checked = true;
+            Press("tabKeyNoGenerate", "btnChangePW");
+            Press("tabPassWordGenerate", "btnVerify");
             Assert.Equal("Hello123", Text("tbxPassWord2"));
         }
 

@@ -164,7 +164,9 @@ namespace PWchanger
             }
 
             tbxKey2.Text      = tbxKey1.Text;
-            tbxPassWord2.Text = ExorString(ChangeToString(strKeyNo), Sha256Generate(tbxKey2.Text));
+            string strKey     = Sha256Generate(tbxKey2.Text);
+            if (rbtnHashFile1.Checked == true) strKey = LoadHashFile(tbxHashFileName.Text);
+            tbxPassWord2.Text = ExorString(ChangeToString(strKeyNo), strKey);
 
         }
 
