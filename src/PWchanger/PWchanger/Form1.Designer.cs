@@ -203,7 +203,7 @@ namespace PWchanger
             this.rbtnKey1.TabIndex = 42;
             this.rbtnKey1.Text = "OriginalKey";
             this.rbtnKey1.UseVisualStyleBackColor = true;
-            this.rbtnKey1.CheckedChanged += new System.EventHandler(this.rtbnKey1_CheckedChanged);
+            this.rbtnKey1.CheckedChanged += new System.EventHandler(this.rbtnKey1_CheckedChanged);
             // 
             // rbtnHashFile1
             // 
@@ -920,7 +920,7 @@ namespace PWchanger
             this.rbtnKey2.TabIndex = 9;
             this.rbtnKey2.Text = "OriginalKey";
             this.rbtnKey2.UseVisualStyleBackColor = true;
-            this.rbtnKey2.CheckedChanged += new System.EventHandler(this.rbtnKey_CheckedChanged);
+            this.rbtnKey2.CheckedChanged += new System.EventHandler(this.rbtnKey2_CheckedChanged);
             // 
             // rbtnHashFile2
             // 
@@ -933,7 +933,7 @@ namespace PWchanger
             this.rbtnHashFile2.TabStop = true;
             this.rbtnHashFile2.Text = "HashcodeFile";
             this.rbtnHashFile2.UseVisualStyleBackColor = true;
-            this.rbtnHashFile2.CheckedChanged += new System.EventHandler(this.rbtnHashcode_CheckedChanged);
+            this.rbtnHashFile2.CheckedChanged += new System.EventHandler(this.rbtnHashFile2_CheckedChanged);
             // 
             // label8
             // 

@@ -264,7 +264,7 @@ namespace PWchanger
                 btnHashSave1.Enabled = false;
             }
         }
-        private void rtbnKey1_CheckedChanged(object sender, EventArgs e)
+        private void rbtnKey1_CheckedChanged(object sender, EventArgs e)
         {
             ChooseKeyMethod();
         }
@@ -296,12 +296,12 @@ namespace PWchanger
             }
         }
 
-        private void rbtnHashcode_CheckedChanged(object sender, EventArgs e)
+        private void rbtnHashFile2_CheckedChanged(object sender, EventArgs e)
         {
             ChooseGenMethod();
         }
 
-        private void rbtnKey_CheckedChanged(object sender, EventArgs e)
+        private void rbtnKey2_CheckedChanged(object sender, EventArgs e)
         {
             ChooseGenMethod();
         }
