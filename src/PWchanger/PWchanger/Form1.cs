@@ -122,7 +122,7 @@ namespace PWchanger
 
         private void btnChangePW_Click(object sender, EventArgs e)
         {
-            DellKeyNoData();
+            DelKeyNoData();
             tbxKeyNo1_0.Text = "";
 
             string strlKey  = tbxPassWord.Text;
@@ -154,7 +154,7 @@ namespace PWchanger
 
         private void btnVerify_Click(object sender, EventArgs e)
         {
-            DellPassWordData();
+            DelPassWordData();
             string strKeyNo = "";
 
             for (int i = 0; i < 16; i++)
@@ -170,13 +170,13 @@ namespace PWchanger
 
         }
 
-        public string WirteBinaryData(byte[] data)
+        public string WriteBinaryData(byte[] data)
         {
             string tmp = System.Text.Encoding.ASCII.GetString(data);
             return tmp;
         }
 
-        public void DellPassWordData()
+        public void DelPassWordData()
         {
             for (int i = 0; i < 16; i++)
             {
@@ -185,7 +185,7 @@ namespace PWchanger
             tbxPassWord2.Text = "";
         }
 
-        public void DellKeyNoData()
+        public void DelKeyNoData()
         {
             for (int i = 0; i < 16; i++)
             {
@@ -343,7 +343,7 @@ namespace PWchanger
 
                     try
                     {
-                        File.WriteAllText(st2, WirteBinaryData(data), enc);
+                        File.WriteAllText(st2, WriteBinaryData(data), enc);
                     }
                     catch (Exception ex)
                     {
@@ -435,7 +435,7 @@ namespace PWchanger
 
                 try
                 {
-                    File.WriteAllText(st2, WirteBinaryData(data), enc2);
+                    File.WriteAllText(st2, WriteBinaryData(data), enc2);
                 }
                 catch (Exception ex)
                 {                    
@@ -447,7 +447,7 @@ namespace PWchanger
 
         private void btnKeyNoLoad_Click(object sender, EventArgs e)
         {
-            DellPassWordData();
+            DelPassWordData();
 
             string strl = "";
             OpenFileDialog ofdl = new OpenFileDialog();
@@ -526,13 +526,13 @@ namespace PWchanger
 
         private void btnDelKeyNo_Click(object sender, EventArgs e)
         {
-            DellKeyNoData();
+            DelKeyNoData();
             tbxPassWord.Text = "";
         }
 
         private void btnDelPassWord_Click(object sender, EventArgs e)
         {
-            DellPassWordData();
+            DelPassWordData();
         }
 
         private string ShowFileDialog()
