@@ -51,7 +51,7 @@ namespace PWchanger
 
             for (int i = 0; i < len; i++)
             {
-                int asc = (int)strx[i];
+                int asc = strx[i];
                     strl += asc.ToString("x2");
             }
             return strl;
@@ -76,7 +76,7 @@ namespace PWchanger
             {
                 for (int i = 0; i < lenl; i++)
                 {
-                    ascl = (int)strx1[i] ^ (int)strx2[i];
+                    ascl = strx1[i] ^ strx2[i];
                     chrl = (char)ascl;
                     strl += chrl;
                 }
@@ -379,8 +379,8 @@ namespace PWchanger
             {
                 for (int i=0; i< dlen/2; i++)
                 {
-                    data[i]     = (byte)((int)data[i]      ^ (int)enc[0]);
-                    data[i * 2] = (byte)((int)data[i * 2]  ^  (int)enc[1]);
+                    data[i]     = (byte)(data[i]      ^ enc[0]);
+                    data[i * 2] = (byte)(data[i * 2]  ^  enc[1]);
                 }
             }
 
@@ -484,15 +484,15 @@ namespace PWchanger
                     {
                         for (int i = 0; i < dlen / 2; i++)
                         {
-                            dat[i] = (byte)((int)dat[i] ^ (int)enc2[0]);
-                            dat[i * 2] = (byte)((int)dat[i * 2] ^ (int)enc2[1]);
+                            dat[i] = (byte)(dat[i] ^ enc2[0]);
+                            dat[i * 2] = (byte)(dat[i * 2] ^ enc2[1]);
                         }
                     }
                     else if (enc2.Length == 1)
                     {
                         for (int i = 0; i < dlen; i++)
                         {
-                            dat[i] = (byte)((int)dat[i] ^ (int)enc2[0]);
+                            dat[i] = (byte)(dat[i] ^ enc2[0]);
                         }
                     }
                     str2 = System.Text.Encoding.ASCII.GetString(dat);
