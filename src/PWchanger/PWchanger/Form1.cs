@@ -60,8 +60,6 @@ namespace PWchanger
         public string ExorString(string strx1, string strx2)
         {            
             string strl = "";
-            char   chrl;
-            int    ascl;
             int    lenl = strx1.Length;
 
             if (lenl > 64)
@@ -76,9 +74,7 @@ namespace PWchanger
             {
                 for (int i = 0; i < lenl; i++)
                 {
-                    ascl = strx1[i] ^ strx2[i];
-                    chrl = (char)ascl;
-                    strl += chrl;
+                    strl += (char)(strx1[i] ^ strx2[i]);
                 }
             }
             return strl;
@@ -87,7 +83,6 @@ namespace PWchanger
         public string ChangeToString(string strx)
         {
             string strl = "";
-            char   chrl;
             int    ascl;
             int    lenl = strx.Length;
 
@@ -98,8 +93,7 @@ namespace PWchanger
                     if (Int32.TryParse(strx.Substring(2 * i, 2), System.Globalization.NumberStyles.HexNumber, null, out ascl))
                     {
                     }
-                    chrl = (char)ascl;
-                    strl += chrl;
+                    strl += (char)ascl;
                 }
             }
             return strl;
@@ -125,10 +119,6 @@ namespace PWchanger
             DelKeyNoData();
             tbxKeyNo1_0.Text = "";
 
-            string strlKey  = tbxPassWord.Text;
-            string strlKey1 = tbxKey1.Text;
-            string strl     = "";
-            string strAsc   = ChangeToAscii(strlKey);
             string strKey   = "";
 
             if (rbtnHashFile1.Checked == true)
@@ -137,7 +127,7 @@ namespace PWchanger
             }
             else
             {
-                strKey = Sha256Generate(strlKey1);
+                strKey = Sha256Generate(tbxKey1.Text);
             }
 
             if ((strKey == "ERROR")||(strKey == ""))
@@ -147,8 +137,7 @@ namespace PWchanger
             }
             else
             {
-                strl = ChangeToAscii(ExorString(strlKey, strKey));
-                ShowKeyNoArray(tbxKeyNo1, strl);
+                ShowKeyNoArray(tbxKeyNo1, ChangeToAscii(ExorString(tbxPassWord.Text, strKey)));
             }
         }
 
@@ -172,8 +161,7 @@ namespace PWchanger
 
         public string WriteBinaryData(byte[] data)
         {
-            string tmp = System.Text.Encoding.ASCII.GetString(data);
-            return tmp;
+            return System.Text.Encoding.ASCII.GetString(data);
         }
 
         public void DelPassWordData()
@@ -339,11 +327,9 @@ namespace PWchanger
                         st2 = saveFileDialog.FileName + ".key";
                     }
 
-                    System.Text.Encoding enc = System.Text.Encoding.GetEncoding("ASCII");
-
                     try
                     {
-                        File.WriteAllText(st2, WriteBinaryData(data), enc);
+                        File.WriteAllText(st2, WriteBinaryData(data), System.Text.Encoding.GetEncoding("ASCII"));
                     }
                     catch (Exception ex)
                     {
@@ -431,11 +417,9 @@ namespace PWchanger
                     }
                 }
 
-                System.Text.Encoding enc2 = System.Text.Encoding.GetEncoding("ASCII");
-
                 try
                 {
-                    File.WriteAllText(st2, WriteBinaryData(data), enc2);
+                    File.WriteAllText(st2, WriteBinaryData(data), System.Text.Encoding.GetEncoding("ASCII"));
                 }
                 catch (Exception ex)
                 {                    
@@ -473,12 +457,9 @@ namespace PWchanger
                 }
                 if(((strl.Length - inl) == 7) && (inl > 0))
                 {
-                    string enc = stl;
-                    string str = srl.ReadToEnd();
-                    byte[] dat = System.Text.Encoding.ASCII.GetBytes(str);
-                    byte[] enc2 = System.Text.Encoding.ASCII.GetBytes(enc);
+                    byte[] dat = System.Text.Encoding.ASCII.GetBytes(srl.ReadToEnd());
+                    byte[] enc2 = System.Text.Encoding.ASCII.GetBytes(stl);
                     int dlen = dat.Length;
-                    string str2;
 
                     if (enc2.Length == 2)
                     {
@@ -495,8 +476,7 @@ namespace PWchanger
                             dat[i] = (byte)(dat[i] ^ enc2[0]);
                         }
                     }
-                    str2 = System.Text.Encoding.ASCII.GetString(dat);
-                    ShowKeyNoArray(tbxKeyNo2, str2);
+                    ShowKeyNoArray(tbxKeyNo2, System.Text.Encoding.ASCII.GetString(dat));
                 }
             }
 
