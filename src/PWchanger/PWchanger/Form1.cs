@@ -317,19 +317,19 @@ namespace PWchanger
 
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string     st2 = "ERROR";
+                    string     fileName = "ERROR";
                     if (saveFileDialog.FileName.IndexOf(".key") > 0)
                     {
-                        st2 = saveFileDialog.FileName;
+                        fileName = saveFileDialog.FileName;
                     }
                     else
                     {
-                        st2 = saveFileDialog.FileName + ".key";
+                        fileName = saveFileDialog.FileName + ".key";
                     }
 
                     try
                     {
-                        File.WriteAllText(st2, WriteBinaryData(data), System.Text.Encoding.GetEncoding("ASCII"));
+                        File.WriteAllText(fileName, WriteBinaryData(data), System.Text.Encoding.GetEncoding("ASCII"));
                     }
                     catch (Exception ex)
                     {
@@ -393,33 +393,33 @@ namespace PWchanger
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string     st2   = "ERROR";
+                string     fileName   = "ERROR";
                 if (ckbxBlindMode.Checked == true)
                 {
                     if (saveFileDialog.FileName.IndexOf(".txanyt") > 0)
                     {
-                        st2 = saveFileDialog.FileName;
+                        fileName = saveFileDialog.FileName;
                     }
                     else
                     {
-                        st2 = saveFileDialog.FileName + ".txanyt";
+                        fileName = saveFileDialog.FileName + ".txanyt";
                     }
                 }
                 else
                 {
                     if (saveFileDialog.FileName.IndexOf(".txno" + encl) > 0)
                     {
-                        st2 = saveFileDialog.FileName;
+                        fileName = saveFileDialog.FileName;
                     }
                     else
                     {
-                        st2 = saveFileDialog.FileName + ".txno" + encl;
+                        fileName = saveFileDialog.FileName + ".txno" + encl;
                     }
                 }
 
                 try
                 {
-                    File.WriteAllText(st2, WriteBinaryData(data), System.Text.Encoding.GetEncoding("ASCII"));
+                    File.WriteAllText(fileName, WriteBinaryData(data), System.Text.Encoding.GetEncoding("ASCII"));
                 }
                 catch (Exception ex)
                 {                    
@@ -433,47 +433,47 @@ namespace PWchanger
         {
             DelPassWordData();
 
-            string strl = "";
+            string fileName = "";
             OpenFileDialog ofdl = new OpenFileDialog();
             ofdl.Title = "Open a file";
 
             if (ofdl.ShowDialog() == DialogResult.OK)
             {
-                strl = ofdl.FileName;
-                StreamReader srl = new StreamReader(strl, System.Text.Encoding.GetEncoding("ASCII"));
-                string stl = "";
-                int    inl = 0;
+                fileName = ofdl.FileName;
+                StreamReader srl = new StreamReader(fileName, System.Text.Encoding.GetEncoding("ASCII"));
+                string encl = "";
+                int    extIndex = 0;
 
-                if ((strl.IndexOf(".txno") >= 0)&&(!(strl.Length < strl.IndexOf(".txno") + 7)))
+                if ((fileName.IndexOf(".txno") >= 0)&&(!(fileName.Length < fileName.IndexOf(".txno") + 7)))
                 {
-                    stl = strl.Substring(strl.IndexOf(".txno") + 5, 2);
-                    inl = strl.IndexOf(".txno");
+                    encl = fileName.Substring(fileName.IndexOf(".txno") + 5, 2);
+                    extIndex = fileName.IndexOf(".txno");
                 }
-                else if (strl.IndexOf(".txanyt") >= 0)
+                else if (fileName.IndexOf(".txanyt") >= 0)
                 {
-                    stl = EncNoSet(tbxEncNo2.Text);
-                    tbxEncNo2.Text = stl;
-                    inl = strl.IndexOf(".txanyt");
+                    encl = EncNoSet(tbxEncNo2.Text);
+                    tbxEncNo2.Text = encl;
+                    extIndex = fileName.IndexOf(".txanyt");
                 }
-                if(((strl.Length - inl) == 7) && (inl > 0))
+                if(((fileName.Length - extIndex) == 7) && (extIndex > 0))
                 {
                     byte[] dat = System.Text.Encoding.ASCII.GetBytes(srl.ReadToEnd());
-                    byte[] enc2 = System.Text.Encoding.ASCII.GetBytes(stl);
+                    byte[] enc = System.Text.Encoding.ASCII.GetBytes(encl);
                     int dlen = dat.Length;
 
-                    if (enc2.Length == 2)
+                    if (enc.Length == 2)
                     {
                         for (int i = 0; i < dlen / 2; i++)
                         {
-                            dat[i] = (byte)(dat[i] ^ enc2[0]);
-                            dat[i * 2] = (byte)(dat[i * 2] ^ enc2[1]);
+                            dat[i] = (byte)(dat[i] ^ enc[0]);
+                            dat[i * 2] = (byte)(dat[i * 2] ^ enc[1]);
                         }
                     }
-                    else if (enc2.Length == 1)
+                    else if (enc.Length == 1)
                     {
                         for (int i = 0; i < dlen; i++)
                         {
-                            dat[i] = (byte)(dat[i] ^ enc2[0]);
+                            dat[i] = (byte)(dat[i] ^ enc[0]);
                         }
                     }
                     ShowKeyNoArray(tbxKeyNo2, System.Text.Encoding.ASCII.GetString(dat));
@@ -484,24 +484,24 @@ namespace PWchanger
 
         private string LoadHashFile(string fileName)
         {
-            string st2 = "";
+            string hash = "";
 
             if (fileName != "")
             {
                 if(File.Exists(fileName) == true)
                 {
                     {
-                        StreamReader sr2 = new StreamReader(fileName, System.Text.Encoding.GetEncoding("ASCII"));
-                        st2 = sr2.ReadToEnd();
+                        StreamReader srl = new StreamReader(fileName, System.Text.Encoding.GetEncoding("ASCII"));
+                        hash = srl.ReadToEnd();
                     }
                 }
                 else
                 {
-                    st2 = "ERROR";
+                    hash = "ERROR";
                 }
             }
 
-            return st2;
+            return hash;
         }
 
         private void btnDelKeyNo_Click(object sender, EventArgs e)
@@ -544,31 +544,31 @@ namespace PWchanger
         private void btnGeneratePW_Click(object sender, EventArgs e)
         {
             tbxPassWord2.Text = "";
-            string str1 = "";
-            string str2 = "";
+            string strKeyNo = "";
+            string strKey = "";
 
             for(int i=0; i<16; i++)
             {
-                str1 += tbxKeyNo2[i].Text;
+                strKeyNo += tbxKeyNo2[i].Text;
             }
 
             if (rbtnKey2.Checked == true)
             {
-                str2 = Sha256Generate(tbxKey2.Text);
+                strKey = Sha256Generate(tbxKey2.Text);
             }
             else
             {
-                str2 = LoadHashFile(tbxHashFileName2.Text);
+                strKey = LoadHashFile(tbxHashFileName2.Text);
             }
 
-            if ((str2 == "ERROR") || (str2 == ""))
+            if ((strKey == "ERROR") || (strKey == ""))
             {
                 MessageBox.Show("HashFile is invalid", "ERROR",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
-                tbxPassWord2.Text = ExorString(ChangeToString(str1), str2);
+                tbxPassWord2.Text = ExorString(ChangeToString(strKeyNo), strKey);
             }
         }
     }
