@@ -146,7 +146,7 @@ namespace PWchanger
             DelPassWordData();
             string strKeyNo = "";
 
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < tbxKeyNo2.Length; i++)
             {
                 tbxKeyNo2[i].Text = tbxKeyNo1[i].Text;
                 strKeyNo += tbxKeyNo2[i].Text;
@@ -166,7 +166,7 @@ namespace PWchanger
 
         public void DelPassWordData()
         {
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < tbxKeyNo2.Length; i++)
             {
                 tbxKeyNo2[i].Text = "";
             }
@@ -175,7 +175,7 @@ namespace PWchanger
 
         public void DelKeyNoData()
         {
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < tbxKeyNo1.Length; i++)
             {
                 tbxKeyNo1[i].Text = "";
             }
@@ -352,7 +352,7 @@ namespace PWchanger
             tbxEncNo.Text = encl;
 
             string strl = "";
-            for (int i = 0; i< 16; i++)
+            for (int i = 0; i< tbxKeyNo1.Length; i++)
             {
                 strl += tbxKeyNo1[i].Text;
             }
@@ -547,7 +547,7 @@ namespace PWchanger
             string strKeyNo = "";
             string strKey = "";
 
-            for(int i=0; i<16; i++)
+            for(int i=0; i<tbxKeyNo2.Length; i++)
             {
                 strKeyNo += tbxKeyNo2[i].Text;
             }
