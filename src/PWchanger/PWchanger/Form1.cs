@@ -393,7 +393,7 @@ namespace PWchanger
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string     fileName   = "ERROR";
+                string     fileName = "ERROR";
                 if (ckbxBlindMode.Checked == true)
                 {
                     if (saveFileDialog.FileName.IndexOf(".txanyt") > 0)
