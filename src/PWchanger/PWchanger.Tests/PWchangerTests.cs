@@ -208,6 +208,11 @@ namespace PWchanger.Tests
             Press("tabPassWordGenerate", "btnGeneratePW");
             Assert.Equal("Hello123", Text("tbxPassWord2"));
 
+            Set("tbxKeyNo2_0", "7a2g");
+            Press("tabPassWordGenerate", "btnGeneratePW");
+            Assert.Equal("", Text("tbxPassWord2"));
+            Set("tbxKeyNo2_0", KeyNo[0]);
+
             string hashFile = WriteHashFile();
             Get<RadioButton>("rbtnHashFile2").Checked = true;
             Set("tbxHashFileName2", hashFile);

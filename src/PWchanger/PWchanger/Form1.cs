@@ -93,6 +93,10 @@ namespace PWchanger
                     if (Int32.TryParse(strx.Substring(2 * i, 2), System.Globalization.NumberStyles.HexNumber, null, out ascl))
                     {
                     }
+                    else
+                    {
+                        return "";
+                    }
                     strl += (char)ascl;
                 }
             }
