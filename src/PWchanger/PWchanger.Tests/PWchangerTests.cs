@@ -218,6 +218,7 @@ namespace PWchanger.Tests
             Set("tbxHashFileName2", hashFile);
             Press("tabPassWordGenerate", "btnGeneratePW");
             Assert.Equal("Hello123", Text("tbxPassWord2"));
+            File.OpenWrite(hashFile).Close();
 
             Set("tbxHashFileName2", "");
             Assert.Equal("HashFile is invalid", Press("tabPassWordGenerate", "btnGeneratePW"));

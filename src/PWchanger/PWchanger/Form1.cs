@@ -497,6 +497,7 @@ namespace PWchanger
                     {
                         StreamReader srl = new StreamReader(fileName, System.Text.Encoding.GetEncoding("ASCII"));
                         hash = srl.ReadToEnd();
+                        srl.Close();
                     }
                 }
                 else
