@@ -194,6 +194,7 @@ namespace PWchanger.Tests
 
             Press("tabPassWordGenerate", "btnKeyNoLoad", file);
             Assert.Equal(Padded(KeyNo), Boxes(2));
+            File.OpenWrite(file).Close();
         }
 
         [Fact]

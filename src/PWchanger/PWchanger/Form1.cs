@@ -482,6 +482,7 @@ namespace PWchanger
                     }
                     ShowKeyNoArray(tbxKeyNo2, System.Text.Encoding.ASCII.GetString(dat));
                 }
+                srl.Close();
             }
 
         }
